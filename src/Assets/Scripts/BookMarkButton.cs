@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class BookMarkButton : MonoBehaviour
+{
+
+    public GameObject parentFolder;
+
+
+
+
+}
