@@ -12,20 +12,20 @@ public class ButtonController : MonoBehaviour
 
     void Start()
     {
-        dirPath = System.IO.Directory.GetCurrentDirectory();
+        dirPath = Directory.GetCurrentDirectory();
         UnityEngine.Debug.Log("Current directory: " + dirPath);
     }
 
     public void OpenFilePath()
     {
-        System.Diagnostics.Process.Start("explorer.exe", dirPath + targetDirection);
+        Process.Start("explorer.exe", dirPath + targetDirection);
     }
 
     public void UseApplication()
     {
         foreach(string p in targetApplicationList)
         {
-            System.Diagnostics.Process.Start(dirPath + p);
+            Process.Start(dirPath + p);
            
         }
 
